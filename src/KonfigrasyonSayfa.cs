@@ -1,10 +1,50 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace quaretia
 {
     public partial class KonfigrasyonSayfa : Form
     {
+        public static KonfigrasyonSayfa FForm;
+
+        /// <summary>
+        /// The map cells edited since the last write, each as its "M<id>:<value>;" command.
+        /// </summary>
+        public List<string> ChangedCells = new List<string>();
+
+        public KonfigrasyonSayfa()
+        {
+            InitializeComponent();
+        }
+
+        public static KonfigrasyonSayfa FormAc(bool aModal)
+        {
+            if (FForm == null) FForm = new KonfigrasyonSayfa();
+
+            var.ActiveForm = FForm;
+            FForm.ShowDialog();
+            FForm = null;
+            var.ActiveForm = null;
+            return FForm;
+        }
+
+        private void KonfigrasyonSayfa_Load(object sender, EventArgs e)
+        {
+            var.ComboDoldur(ref cbxMarka, var.SQL_MARKA, 2);
+            var.ComboDoldur(ref cbxEnjektor, var.SQL_MARKA_ENJEKTOR, 4);
+            var.ComboDoldur(ref cbxSilindir, var.SQL_MARKA_SILINDIR, 3);
+            var.ComboDoldur(ref cbxBasincSensor, var.SQL_MARKA_BASINC_SENSOR, 4);
+            var.ComboDoldur(ref cbxGazIsiSensor, var.SQL_SENSOR, 2);
+            var.ComboDoldur(ref cbxSuIsiSensor, var.SQL_SENSOR, 2);
+            var.ReadFormConfigs(this);
+            var.ReadFormControls(this, Name, Application.StartupPath + var.LangDr + var.LangFileName);
+
+            // The map read at connection time fills the grid; the ECU's M messages keep it current.
+            var.ConfigType = TConfigType.ctMap;
+            for (int i = 1; i < var.MAP_COUNT; i++)
+                var.RefreshData(this, i, var.Map[i / 13, i % 13]);
+        }
 
         #region BUTTON KEY EVENTS
 
@@ -46,6 +86,11 @@ namespace quaretia
             tmrReadMap.Enabled = true;
         }
 
+        private void btnReadMap_Click(object sender, EventArgs e)
+        {
+            Giris.FForm.WriteCom("M?");
+        }
+
         private void tmrReadMap_Tick(object sender, EventArgs e)
         {
             // Disabled first so the read request is sent once per reset, not on every interval.
@@ -59,6 +104,20 @@ namespace quaretia
         private void dgMap_SelectionChanged(object sender, EventArgs e)
         {
             WriteChangedCells();
+        }
+
+        /// <summary>
+        /// A cell edited by the user is stored and queued: cell (row, column) is map id
+        /// (row + 1) * 13 + column + 1, as var.RefreshData places it.
+        /// </summary>
+        private void dgMap_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            int _value;
+            if (!int.TryParse(Convert.ToString(dgMap[e.ColumnIndex, e.RowIndex].Value), out _value)) return;
+
+            var.Map[e.RowIndex + 1, e.ColumnIndex + 1] = _value;
+            ChangedCells.Add("M" + ((e.RowIndex + 1) * 13 + e.ColumnIndex + 1) + ":" + _value + ";");
+            StarttmrWriteChangeCells();
         }
 
         private void StarttmrWriteChangeCells()

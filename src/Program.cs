@@ -60,8 +60,8 @@ namespace quaretia
 
         private static void InitConsoleHandles()
         {
-            var outHandle = GetStdHandle(STD_OUTPUT_HANDLE);
-            var errHandle = GetStdHandle(STD_ERROR_HANDLE);
+            SafeFileHandle outHandle = GetStdHandle(STD_OUTPUT_HANDLE);
+            SafeFileHandle errHandle = GetStdHandle(STD_ERROR_HANDLE);
 
             SafeFileHandle outBackup;
             SafeFileHandle errBackup;
@@ -82,7 +82,7 @@ namespace quaretia
             // GetFileInformationByHandle succeeds for a redirected file or pipe but fails for a
             // console handle, so a failure here means output now points at a console; the variable
             // name reads inverted against that.
-            var hadConsole = !GetFileInformationByHandle(GetStdHandle(STD_OUTPUT_HANDLE), out _);
+            bool hadConsole = !GetFileInformationByHandle(GetStdHandle(STD_OUTPUT_HANDLE), out _);
             if (!hadConsole)
             {
                 // Output was redirected to a file or pipe, so restore the duplicate taken before

@@ -372,7 +372,7 @@ namespace quaretia
             this.pnlProgLoader.Controls.Add((Control) this.edtLoaderResult);
             this.pnlProgLoader.Location = new Point(964, 528);
             this.pnlProgLoader.Name = "pnlProgLoader";
-            this.pnlProgLoader.Size = new Size(323, 198);
+            this.pnlProgLoader.Size = new Size(1008, 590);
             this.pnlProgLoader.TabIndex = 74;
             this.pnlProgLoader.Visible = false;
             this.pbProgLoader.Location = new Point(200, 124);
@@ -528,6 +528,7 @@ namespace quaretia
 
         private void anasayfa_Load(object sender, EventArgs e)
         {
+            var.ReadFormControls((Control) this, this.Name, Application.StartupPath + @var.LangDr + @var.LangFileName);
             SQLiteConnection sqLiteConnection = new SQLiteConnection("Data Source=" + var.DBName);
             SQLiteCommand sqLiteCommand = new SQLiteCommand("SELECT mrk_ad FROM marka WHERE mrk_id=@mrk_id", sqLiteConnection);
             sqLiteCommand.Parameters.AddWithValue("@mrk_id", var.Configs[1].ToString());
@@ -543,7 +544,6 @@ namespace quaretia
             sqLiteDataReader.Close();
             sqLiteConnection.Close();
             this.btnBaglan.Visible = !Giris.FForm.IsComOK;
-            var.ReadFormControls((Control) this, this.Name, Application.StartupPath + @var.LangDr + @var.LangFileName);
             // NumericUpDown throws if the value is outside 0..10000000.
             this.edtBaudRate.Value = (Decimal) Giris.FForm.GetBaudRate();
             this.edtSendTime.Value = (Decimal) Giris.FForm.GetSendTime();
@@ -565,12 +565,13 @@ namespace quaretia
             this.btnBaglan.Visible = !Giris.FForm.IsComOK;
             bool flag = false;
             var.LoadErrors();
-            foreach (string cmd in Giris.FForm.CmdList)
-                this.edtLoaderResult.AppendText(cmd);
             // Clears the log only when the loader turns active while its panel is still hidden.
-            // This check must run before Visible is updated, or the transition is never seen.
+            // This check must run before Visible is updated, or the transition is never seen, and
+            // before the new lines are appended, or they are cleared with the old ones.
             if (!this.pnlProgLoader.Visible && Giris.FForm.IsProgLoaderActive)
                 this.edtLoaderResult.Text = "";
+            foreach (string cmd in Giris.FForm.CmdList)
+                this.edtLoaderResult.AppendText(cmd);
             this.pnlProgLoader.Visible = Giris.FForm.IsProgLoaderActive;
             this.pnlProgLoader.Left = 0;
             this.pnlProgLoader.Top = 0;

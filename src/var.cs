@@ -400,21 +400,21 @@ namespace quaretia
 		        quaretia.Properties.Resources.blpg10
 		    };
 
-        public static string DBName = "data\\quaretia.s3db";
-        public static string DefaultConfigsDr = "\\data\\dflcfg\\";
-        public static string ConfigsDr = "\\data\\cfgs\\";
-        public static string ConfigsDrMarka = "\\data\\cfgs\\0\\";
-        public static string LangDr = "\\data\\lang\\";
+        public static string DBName = "data/quaretia.s3db";
+        public static string DefaultConfigsDr = "/data/dflcfg/";
+        public static string ConfigsDr = "/data/cfgs/";
+        public static string ConfigsDrMarka = "/data/cfgs/0/";
+        public static string LangDr = "/data/lang/";
         public static string DefaultMapFile = "Default_Map";
-        public static string ImageFileDr = Application.StartupPath + "\\data\\img\\";
-        public static string BootLoaderExeStr = Application.StartupPath + "\\flash.exe";
+        public static string ImageFileDr = Application.StartupPath + "/data/img/";
+        public static string BootLoaderExeStr = Application.StartupPath + "/flash.exe";
         public static string BootLoaderParamStr = " -i COM1 -b 19200 ";
         public static string BootLoaderFileName;
         public static string LangFileName = "tr"; 
         public static Form ActiveForm = null;
 
         /// <summary>
-        /// This placeholder is meant to be replaced with the brand id before these queries run.
+        /// This placeholder is a query parameter; ComboDoldur binds it to the brand id.
         /// </summary>
         public static string SQL_SART = ":WHERE";
         public static string SQL_MARKA = "SELECT mrk_ad, mrk_id FROM marka ORDER BY mrk_ad";
@@ -859,6 +859,7 @@ namespace quaretia
 
             SQLiteConnection m_dbConnection = new SQLiteConnection("Data Source=" + DBName);
             SQLiteCommand m_command = new SQLiteCommand(aSQL, m_dbConnection);
+            if (aSQL.Contains(SQL_SART)) m_command.Parameters.AddWithValue(SQL_SART, Configs[CFG_ARAC_LPG_MODEL]);
             m_dbConnection.Open();
 
 
