@@ -27,6 +27,7 @@ namespace quaretia
         private IContainer components = null;
         private string Gelen = "";
         private DateTime SonVeri = DateTime.MinValue;
+        private bool MenuTekrar;
 
         /// <summary>
         /// True while the ECU has sent something in the last three seconds.
@@ -92,6 +93,8 @@ namespace quaretia
 
         private void Giris_Shown(object sender, EventArgs e)
         {
+            // Mono raises Shown each time the form is shown again, as TekranBaglan does.
+            this.Shown -= new EventHandler(this.Giris_Shown);
             var.Configs = new int[var.CFG_COUNT];
             var.Info = new float[var.INF_COUNT];
             var.Errors = new int[var.ERR_COUNT];
@@ -99,19 +102,30 @@ namespace quaretia
             var.ReadMessages();
             this.Baglan();
             this.Hide();
-            anasayfa.FormAc();
+
+            // The menu's dialog ends when it closes, or when it hides itself to reconnect; then
+            // TekranBaglan has asked for it to be opened again.
+            do
+            {
+                this.MenuTekrar = false;
+                anasayfa.FormAc();
+            } while (this.MenuTekrar);
+
+            // The menu has closed and asked this form to close too, which Mono does not do for a
+            // hidden form: the program ends here.
+            Application.Exit();
         }
 
         /// <summary>
         /// The main menu's reconnect button: scan the ports again behind the splash, then bring the
-        /// menu back.
+        /// menu back once its dialog has ended (a dialog cannot be shown again while it runs).
         /// </summary>
         public void TekranBaglan()
         {
             this.Show();
             this.Baglan();
             this.Hide();
-            anasayfa.FormAc();
+            this.MenuTekrar = true;
         }
 
         public int GetBaudRate()

@@ -67,6 +67,7 @@ namespace quaretia
             btnTR.Name = "btnTR";
             btnTR.Size = new Size(100, 70);
             btnTR.TabIndex = 0;
+            btnTR.Text = "Türkçe";
             btnTR.Click += new EventHandler(btnDil_Click);
             // 
             // btnEN
@@ -78,6 +79,7 @@ namespace quaretia
             btnEN.Name = "btnEN";
             btnEN.Size = new Size(100, 70);
             btnEN.TabIndex = 1;
+            btnEN.Text = "English";
             btnEN.Click += new EventHandler(btnDil_Click);
             // 
             // btnDE
@@ -89,6 +91,7 @@ namespace quaretia
             btnDE.Name = "btnDE";
             btnDE.Size = new Size(100, 70);
             btnDE.TabIndex = 2;
+            btnDE.Text = "Deutsch";
             btnDE.Click += new EventHandler(btnDil_Click);
             // 
             // Lang

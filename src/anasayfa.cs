@@ -444,13 +444,13 @@ namespace quaretia
             this.BackgroundImage = (Image) Properties.Resources.nil11;
             this.BackgroundImageLayout = ImageLayout.Zoom;
             this.ClientSize = new Size(1008, 612);
+            this.Controls.Add((Control) this.pnlProgLoader);
             this.Controls.Add((Control) this.label2);
             this.Controls.Add((Control) this.label3);
             this.Controls.Add((Control) this.label19);
             this.Controls.Add((Control) this.akuLEBEL);
             this.Controls.Add((Control) this.label21);
             this.Controls.Add((Control) this.kontakLEBEL);
-            this.Controls.Add((Control) this.pnlProgLoader);
             this.Controls.Add((Control) this.button2);
             this.Controls.Add((Control) this.edtSendTime);
             this.Controls.Add((Control) this.edtBaudRate);

@@ -942,7 +942,7 @@ namespace quaretia
         {
             int _i = 0;
             if (((NumericUpDown)sender).AccessibleDescription != null && ((NumericUpDown)sender).AccessibleDescription.Trim() != "")
-                _i = (int)(float.Parse(((NumericUpDown)sender).Value.ToString()) / float.Parse(((NumericUpDown)sender).AccessibleDescription));
+                _i = (int)Math.Round(float.Parse(((NumericUpDown)sender).Value.ToString()) / float.Parse(((NumericUpDown)sender).AccessibleDescription));
             else
                 _i = (int)((NumericUpDown)sender).Value;
 

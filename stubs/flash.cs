@@ -2,13 +2,23 @@
 // Usage: flash.exe -i PORT -b BAUD "FILE". Reads the Intel HEX file, checks every record's checksum and
 // prints its progress and the bytes it would program; exits 1 with a message on a missing or bad file.
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Threading;
 
-class Flash
+class FlashLoader
 {
     static int Main(string[] args)
+    {
+        int result = Flash(args);
+        // The boot loader then restarts the ECU, which takes a moment.
+        Console.WriteLine("Restarting the ECU...");
+        Thread.Sleep(2000);
+        return result;
+    }
+
+    static int Flash(string[] args)
     {
         string port = "", baud = "", file = null;
         for (int i = 0; i < args.Length; i++)
@@ -24,8 +34,12 @@ class Flash
         if (file == null || !File.Exists(file))
             return Fail("File not found: " + file);
 
+        Console.WriteLine("Waiting for the boot loader...");
+        Thread.Sleep(1000);
+
+        // Every record is checked before anything is programmed.
+        List<byte[]> records = new List<byte[]>();
         string[] lines = File.ReadAllLines(file);
-        int records = 0, bytes = 0;
         for (int n = 0; n < lines.Length; n++)
         {
             string line = lines[n].Trim();
@@ -39,8 +53,12 @@ class Flash
                 sum += b;
             if ((sum & 0xFF) != 0)
                 return Fail("Line " + (n + 1) + ": checksum error");
+            records.Add(record);
+        }
 
-            records++;
+        int bytes = 0;
+        foreach (byte[] record in records)
+        {
             if (record[3] == 1)
                 break;
             if (record[3] != 0)
@@ -50,7 +68,7 @@ class Flash
                 + BitConverter.ToString(record, 4, record[0]).Replace("-", " "));
             Thread.Sleep(100);
         }
-        Console.WriteLine(records + " records, " + bytes + " bytes programmed.");
+        Console.WriteLine(records.Count + " records, " + bytes + " bytes programmed.");
         return 0;
     }
 
