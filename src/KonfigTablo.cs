@@ -32,6 +32,7 @@ namespace quaretia
             if (FForm == null) FForm = new KonfigTablo();
             var.ActiveForm = FForm;
             FForm.ShowDialog();
+            FForm.Dispose();
             FForm = null;
             var.ActiveForm = null;
             return FForm;

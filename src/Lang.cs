@@ -21,6 +21,7 @@ namespace quaretia
         {
             if (FForm == null) FForm = new Lang();
             FForm.ShowDialog();
+            FForm.Dispose();
             FForm = null;
             return FForm;
         }

@@ -46,6 +46,7 @@ namespace quaretia
             if (FForm == null) FForm = new VeriGoruntu();
             var.ActiveForm = FForm;
             FForm.ShowDialog();
+            FForm.Dispose();
             FForm = null;
             var.ActiveForm = null;
             return FForm;

@@ -258,7 +258,7 @@ namespace quaretia
 		
 		/// <summary>
 		/// Reuses FForm only while it is non-null. ShowDialog blocks until the form closes, and
-		/// FForm is then cleared, so this always returns null.
+		/// FForm is then disposed and cleared, so this always returns null.
 		/// </summary>
 		public static danahtarTEST FormAc()
 		{
@@ -266,6 +266,7 @@ namespace quaretia
 
 			@var.ActiveForm = FForm;
 			FForm.ShowDialog();
+			FForm.Dispose();
 			FForm = null;
 			@var.ActiveForm = null;
 			return FForm;

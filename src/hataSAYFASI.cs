@@ -31,6 +31,7 @@ namespace quaretia
             if (FForm == null) FForm = new hataSAYFASI();
             var.ActiveForm = FForm;
             FForm.ShowDialog();
+            FForm.Dispose();
             FForm = null;
             var.ActiveForm = null;
             return FForm;

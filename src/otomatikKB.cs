@@ -29,6 +29,7 @@ namespace quaretia
             if (FForm == null) FForm = new otomatikKB();
             var.ActiveForm = FForm;
             FForm.ShowDialog();
+            FForm.Dispose();
             FForm = null;
             var.ActiveForm = null;
             return FForm;

@@ -35,8 +35,11 @@ namespace quaretia
 
             FForm.ShowDialog();
 
-            // ShowDialog blocks until the dialog closes, which disposes the form, so the reference
+            // ShowDialog blocks until the dialog closes. A modal form is not disposed on close, so
+            // the picture, which holds its file open, and the form are disposed here, the reference
             // is cleared and the next call builds a new one.
+            if (FForm.imgSocket.BackgroundImage != null) FForm.imgSocket.BackgroundImage.Dispose();
+            FForm.Dispose();
             FForm = null;
             var.ActiveForm = null;
 

@@ -25,6 +25,7 @@ namespace quaretia
             if (FForm == null) FForm = new testsecimSAYFASI();
             var.ActiveForm = FForm;
             FForm.ShowDialog();
+            FForm.Dispose();
             FForm = null;
             var.ActiveForm = null;
             return FForm;

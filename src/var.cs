@@ -603,8 +603,6 @@ namespace quaretia
                 if (aObject.GetType() == typeof(HScrollBar))
                 {
                     ((HScrollBar)aObject).Value = (int)aValue;
-                    // Updating a scroll bar from incoming info also sends its value back to the
-                    // unit.
                     var.ReadInfo_Scroll((HScrollBar)aObject, null);
                     return;
                 }
@@ -632,11 +630,10 @@ namespace quaretia
                 if (aObject.GetType() == typeof(ComboBox))
                 {
                     ComboBox l_ComboBox = (ComboBox)aObject;
-                    // Handlers are added on every call and never removed. Calling this twice for
-                    // the same control sends each change over the serial link twice. The handler
-                    // is also attached before SelectedIndex is set, so the initial selection
-                    // already writes back to the unit.
-                    l_ComboBox.SelectedIndexChanged += var.ConfigYaz_Combobox;
+                    // The handler is taken off while the value is shown and attached once
+                    // SelectedIndex is set, so loading writes nothing back to the unit and a
+                    // second load does not attach it twice.
+                    l_ComboBox.SelectedIndexChanged -= var.ConfigYaz_Combobox;
                     // Plain string items become ComboBoxItem values numbered by position, so the
                     // value matches the index the unit stores.
                     if (l_ComboBox.Items.Count > 0)
@@ -645,11 +642,13 @@ namespace quaretia
 
                     // An unknown value gives -1, which clears the selection.
                     l_ComboBox.SelectedIndex = var.ComboFindItemByValue(ref l_ComboBox, aValue);
+                    l_ComboBox.SelectedIndexChanged += var.ConfigYaz_Combobox;
                     return;
                 }
                 if (aObject.GetType() == typeof(Button))
                 {
                     ((Button)aObject).ImageIndex = (int)aValue;
+                    ((Button)aObject).Click -= var.ConfigYaz_CheckButton;
                     ((Button)aObject).Click += var.ConfigYaz_CheckButton;
                     return;
                 }
@@ -658,11 +657,14 @@ namespace quaretia
                 {
                     // AccessibleDescription holds a display scale factor. The raw value times the
                     // factor is shown, and ConfigYaz_NumericUpDown divides by the same factor when
-                    // writing back. For example, raw 25 with factor 0.1 shows 2.5.
+                    // writing back. For example, raw 25 with factor 0.1 shows 2.5. A value outside
+                    // the control's range is shown at the nearest limit, so the handler is still
+                    // attached.
+                    ((NumericUpDown)aObject).ValueChanged -= var.ConfigYaz_NumericUpDown;
                     if (((NumericUpDown)aObject).AccessibleDescription != null && ((NumericUpDown)aObject).AccessibleDescription.Trim() != "")
-                        ((NumericUpDown)aObject).Value = (decimal)(aValue * float.Parse(((NumericUpDown)aObject).AccessibleDescription));
+                        ((NumericUpDown)aObject).Value = Math.Min(Math.Max((decimal)(aValue * float.Parse(((NumericUpDown)aObject).AccessibleDescription)), ((NumericUpDown)aObject).Minimum), ((NumericUpDown)aObject).Maximum);
                     else
-                        ((NumericUpDown)aObject).Value = (int)aValue;
+                        ((NumericUpDown)aObject).Value = Math.Min(Math.Max((int)aValue, ((NumericUpDown)aObject).Minimum), ((NumericUpDown)aObject).Maximum);
 
                     ((NumericUpDown)aObject).ValueChanged += var.ConfigYaz_NumericUpDown;
                     return;
@@ -670,10 +672,9 @@ namespace quaretia
                 if (aObject.GetType() == typeof(HScrollBar))
                 {
                     ((HScrollBar)aObject).Value = (int)aValue;
-                    // This also writes the value to the unit, because ReadInfo_Scroll sends it
-                    // over the serial link.
                     var.ReadInfo_Scroll((HScrollBar)aObject, null);
 
+                    ((HScrollBar)aObject).Scroll -= var.ConfigYaz_Scroll;
                     ((HScrollBar)aObject).Scroll += var.ConfigYaz_Scroll;
                     return;
                 }
@@ -825,8 +826,6 @@ namespace quaretia
             {
 
             }
-            // Each call sends "C<tag>:<value>;", even when the value came from the unit.
-            Giris.FForm.WriteCom("C" + ((HScrollBar)sender).Tag + ":" + ((HScrollBar)sender).Value + ";");
         }
 
         public static void ReadInfo_Progress(Object sender)
@@ -857,13 +856,13 @@ namespace quaretia
             ACmb.Items.Clear();
             ACmb.DisplayMember = "Text";
 
-            SQLiteConnection m_dbConnection = new SQLiteConnection("Data Source=" + DBName);
-            SQLiteCommand m_command = new SQLiteCommand(aSQL, m_dbConnection);
+            using SQLiteConnection m_dbConnection = new SQLiteConnection("Data Source=" + DBName);
+            using SQLiteCommand m_command = new SQLiteCommand(aSQL, m_dbConnection);
             if (aSQL.Contains(SQL_SART)) m_command.Parameters.AddWithValue(SQL_SART, Configs[CFG_ARAC_LPG_MODEL]);
             m_dbConnection.Open();
 
 
-            SQLiteDataReader reader = m_command.ExecuteReader();
+            using SQLiteDataReader reader = m_command.ExecuteReader();
 
             while (reader.Read())
             {

@@ -17,6 +17,8 @@ namespace quaretia.Tests
                 var.Configs[1] = 1;
                 var.Configs[2] = 2;
                 var.Configs[6] = 1;
+                // Above the control's maximum of 120: it shows 120 and later edits still go out.
+                var.Configs[28] = 200;
                 var.Configs[33] = 25;
                 var.Configs[42] = 30;
                 var.Configs[44] = 1;
@@ -35,6 +37,8 @@ namespace quaretia.Tests
 
                     cutoff.Value = 2.6m;
                     Assert.Equal(26, var.Configs[33]);
+                    ((NumericUpDown)Ui.Find(page, "edtGecisSuIsi")).Value = 50;
+                    Assert.Equal(50, var.Configs[28]);
 
                     // The injector's item also carries its ohm, which is setting 3.
                     injectors.SelectedIndex = 2;
