@@ -57,7 +57,7 @@ namespace quaretia
             this.tmrRead.Interval = 100;
             this.tmrRead.Tick += new EventHandler(this.tmrRead_Tick);
             this.lblDurum.BackColor = Color.Transparent;
-            this.lblDurum.Font = new Font("Tahoma", 12f, FontStyle.Bold, GraphicsUnit.Point, (byte) 162);
+            this.lblDurum.Font = new Font("Tahoma", 12f, FontStyle.Bold, GraphicsUnit.Point, 162);
             this.lblDurum.ForeColor = Color.White;
             this.lblDurum.Location = new Point(12, 260);
             this.lblDurum.Name = "lblDurum";
@@ -67,10 +67,10 @@ namespace quaretia
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.Black;
-            this.BackgroundImage = (Image) Properties.Resources.NilGiris;
+            this.BackgroundImage = Properties.Resources.NilGiris;
             this.BackgroundImageLayout = ImageLayout.Stretch;
             this.ClientSize = new Size(500, 300);
-            this.Controls.Add((Control) this.lblDurum);
+            this.Controls.Add(this.lblDurum);
             this.FormBorderStyle = FormBorderStyle.None;
             this.Name = "Giris";
             this.StartPosition = FormStartPosition.CenterScreen;

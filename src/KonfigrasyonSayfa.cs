@@ -72,10 +72,10 @@ namespace quaretia
                     // = i % 13. Example: i = 27 gives row 2, column 1. A missing or non-numeric
                     // key makes int.Parse throw and stops the reset partway, with earlier cells
                     // already sent.
-                    var.Map[(int)Math.Floor((float)i / 13f), i % 13] = int.Parse(iniFile.IniReadValue("MAP", i.ToString()));
+                    var.Map[i / 13, i % 13] = int.Parse(iniFile.IniReadValue("MAP", i.ToString()));
                     // Each cell goes out as "M<index>:<value>;" right after it is stored, so the
                     // controller receives the same index order as the file.
-                    Giris.FForm.WriteCom("M" + i.ToString() + ":" + var.Map[(int)Math.Floor((float)i / 13f), i % 13].ToString() + ";");
+                    Giris.FForm.WriteCom("M" + i.ToString() + ":" + var.Map[i / 13, i % 13].ToString() + ";");
                     // Pumps the message loop between the 169 writes so the window keeps repainting
                     // during the reset.
                     Application.DoEvents();

@@ -31,21 +31,21 @@ namespace quaretia
 
         [DllImport("kernel32.dll", CharSet = CharSet.Auto)]
         private static extern bool GetFileInformationByHandle(
-            Microsoft.Win32.SafeHandles.SafeFileHandle hFile,
+            SafeFileHandle hFile,
             out BY_HANDLE_FILE_INFORMATION lpFileInformation);
 
         [DllImport("kernel32.dll", CharSet = CharSet.Auto)]
-        private static extern Microsoft.Win32.SafeHandles.SafeFileHandle GetStdHandle(uint nStdHandle);
+        private static extern SafeFileHandle GetStdHandle(uint nStdHandle);
 
         [DllImport("kernel32.dll", CharSet = CharSet.Auto)]
-        private static extern bool SetStdHandle(uint nStdHandle, Microsoft.Win32.SafeHandles.SafeFileHandle hHandle);
+        private static extern bool SetStdHandle(uint nStdHandle, SafeFileHandle hHandle);
 
         [DllImport("kernel32.dll", CharSet = CharSet.Auto)]
         private static extern bool DuplicateHandle(
             IntPtr hSourceProcessHandle,
-            Microsoft.Win32.SafeHandles.SafeFileHandle hSourceHandle,
+            SafeFileHandle hSourceHandle,
             IntPtr hTargetProcessHandle,
-            out Microsoft.Win32.SafeHandles.SafeFileHandle lpTargetHandle,
+            out SafeFileHandle lpTargetHandle,
             uint dwDesiredAccess,
             bool bInheritHandle,
             uint dwOptions);

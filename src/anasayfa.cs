@@ -99,9 +99,9 @@ namespace quaretia
             this.vgSAYFASI.FlatAppearance.MouseDownBackColor = Color.DimGray;
             this.vgSAYFASI.FlatAppearance.MouseOverBackColor = Color.Transparent;
             this.vgSAYFASI.FlatStyle = FlatStyle.Popup;
-            this.vgSAYFASI.Font = new Font("Tahoma", 12f, FontStyle.Bold, GraphicsUnit.Point, (byte) 162);
+            this.vgSAYFASI.Font = new Font("Tahoma", 12f, FontStyle.Bold, GraphicsUnit.Point, 162);
             this.vgSAYFASI.ForeColor = Color.White;
-            this.vgSAYFASI.Image = (Image) Properties.Resources.veri2;
+            this.vgSAYFASI.Image = Properties.Resources.veri2;
             this.vgSAYFASI.Location = new Point(767, 123);
             this.vgSAYFASI.Name = "vgSAYFASI";
             this.vgSAYFASI.Size = new Size(227, 85);
@@ -117,9 +117,9 @@ namespace quaretia
             this.okSAYFASI.FlatAppearance.MouseDownBackColor = Color.DimGray;
             this.okSAYFASI.FlatAppearance.MouseOverBackColor = Color.Transparent;
             this.okSAYFASI.FlatStyle = FlatStyle.Popup;
-            this.okSAYFASI.Font = new Font("Tahoma", 12f, FontStyle.Bold, GraphicsUnit.Point, (byte) 162);
+            this.okSAYFASI.Font = new Font("Tahoma", 12f, FontStyle.Bold, GraphicsUnit.Point, 162);
             this.okSAYFASI.ForeColor = Color.White;
-            this.okSAYFASI.Image = (Image) Properties.Resources.calibrasyon1;
+            this.okSAYFASI.Image = Properties.Resources.calibrasyon1;
             this.okSAYFASI.Location = new Point(769, 214);
             this.okSAYFASI.Name = "okSAYFASI";
             this.okSAYFASI.Size = new Size(227, 85);
@@ -135,9 +135,9 @@ namespace quaretia
             this.gySAYFASI.FlatAppearance.MouseDownBackColor = Color.DimGray;
             this.gySAYFASI.FlatAppearance.MouseOverBackColor = Color.Transparent;
             this.gySAYFASI.FlatStyle = FlatStyle.Popup;
-            this.gySAYFASI.Font = new Font("Tahoma", 12f, FontStyle.Bold, GraphicsUnit.Point, (byte) 162);
+            this.gySAYFASI.Font = new Font("Tahoma", 12f, FontStyle.Bold, GraphicsUnit.Point, 162);
             this.gySAYFASI.ForeColor = Color.White;
-            this.gySAYFASI.Image = (Image) Properties.Resources.update;
+            this.gySAYFASI.Image = Properties.Resources.update;
             this.gySAYFASI.Location = new Point(767, 305);
             this.gySAYFASI.Name = "gySAYFASI";
             this.gySAYFASI.Size = new Size(227, 85);
@@ -153,9 +153,9 @@ namespace quaretia
             this.scSAYFASI.FlatAppearance.MouseDownBackColor = Color.DimGray;
             this.scSAYFASI.FlatAppearance.MouseOverBackColor = Color.Transparent;
             this.scSAYFASI.FlatStyle = FlatStyle.Popup;
-            this.scSAYFASI.Font = new Font("Tahoma", 12f, FontStyle.Bold, GraphicsUnit.Point, (byte) 162);
+            this.scSAYFASI.Font = new Font("Tahoma", 12f, FontStyle.Bold, GraphicsUnit.Point, 162);
             this.scSAYFASI.ForeColor = Color.White;
-            this.scSAYFASI.Image = (Image) Properties.Resources.soket22;
+            this.scSAYFASI.Image = Properties.Resources.soket22;
             this.scSAYFASI.Location = new Point(767, 396);
             this.scSAYFASI.Name = "scSAYFASI";
             this.scSAYFASI.Size = new Size(227, 85);
@@ -171,14 +171,14 @@ namespace quaretia
             this.imgListLogo.Images.SetKeyName(2, "zavoli.jpg");
             this.btnBaglan.AccessibleRole = AccessibleRole.Application;
             this.btnBaglan.BackColor = Color.Transparent;
-            this.btnBaglan.BackgroundImage = (Image) Properties.Resources.butonHata;
+            this.btnBaglan.BackgroundImage = Properties.Resources.butonHata;
             this.btnBaglan.BackgroundImageLayout = ImageLayout.None;
             this.btnBaglan.Cursor = Cursors.Hand;
             this.btnBaglan.FlatAppearance.BorderColor = Color.White;
             this.btnBaglan.FlatAppearance.MouseDownBackColor = Color.DimGray;
             this.btnBaglan.FlatAppearance.MouseOverBackColor = Color.Transparent;
             this.btnBaglan.FlatStyle = FlatStyle.Popup;
-            this.btnBaglan.Font = new Font("Tahoma", 8.25f, FontStyle.Bold, GraphicsUnit.Point, (byte) 162);
+            this.btnBaglan.Font = new Font("Tahoma", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 162);
             this.btnBaglan.ForeColor = SystemColors.ButtonHighlight;
             this.btnBaglan.Location = new Point(402, 82);
             this.btnBaglan.Name = "btnBaglan";
@@ -191,7 +191,7 @@ namespace quaretia
             this.tmrComControl.Interval = 1000;
             this.tmrComControl.Tick += new EventHandler(this.tmrComControl_Tick);
             this.linkLabel1.AutoSize = true;
-            this.linkLabel1.Font = new Font("Arial Narrow", 14.25f, FontStyle.Bold, GraphicsUnit.Point, (byte) 162);
+            this.linkLabel1.Font = new Font("Arial Narrow", 14.25f, FontStyle.Bold, GraphicsUnit.Point, 162);
             this.linkLabel1.LinkColor = Color.White;
             this.linkLabel1.LinkVisited = true;
             this.linkLabel1.Location = new Point(409, 19);
@@ -203,13 +203,13 @@ namespace quaretia
             this.linkLabel1.VisitedLinkColor = Color.FromArgb(224, 224, 224);
             this.linkLabel1.LinkClicked += new LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
             this.btnTest.BackColor = Color.Black;
-            this.btnTest.BackgroundImage = (Image) Properties.Resources.button5;
+            this.btnTest.BackgroundImage = Properties.Resources.button5;
             this.btnTest.BackgroundImageLayout = ImageLayout.Stretch;
             this.btnTest.Cursor = Cursors.Hand;
             this.btnTest.FlatAppearance.MouseDownBackColor = Color.Transparent;
             this.btnTest.FlatAppearance.MouseOverBackColor = Color.Transparent;
             this.btnTest.FlatStyle = FlatStyle.Popup;
-            this.btnTest.Font = new Font("Tahoma", 12f, FontStyle.Bold, GraphicsUnit.Point, (byte) 162);
+            this.btnTest.Font = new Font("Tahoma", 12f, FontStyle.Bold, GraphicsUnit.Point, 162);
             this.btnTest.ForeColor = Color.White;
             this.btnTest.Location = new Point(26, 12);
             this.btnTest.Name = "btnTest";
@@ -224,8 +224,8 @@ namespace quaretia
             this.ofdConfig.FileName = "openFileDialog1";
             this.sttInfo.Items.AddRange(new ToolStripItem[2]
             {
-        (ToolStripItem) this.lblSttInfo,
-        (ToolStripItem) this.lblSttInfo2
+        this.lblSttInfo,
+        this.lblSttInfo2
             });
             this.sttInfo.Location = new Point(0, 590);
             this.sttInfo.Name = "sttInfo";
@@ -245,15 +245,15 @@ namespace quaretia
             this.lblSttInfo2.Text = "-";
             this.lblSttInfo2.TextAlign = ContentAlignment.MiddleLeft;
             this.button4.BackColor = Color.Black;
-            this.button4.BackgroundImage = (Image) Properties.Resources.button5;
+            this.button4.BackgroundImage = Properties.Resources.button5;
             this.button4.BackgroundImageLayout = ImageLayout.Center;
             this.button4.Cursor = Cursors.Hand;
             this.button4.FlatAppearance.MouseDownBackColor = Color.DimGray;
             this.button4.FlatAppearance.MouseOverBackColor = Color.Transparent;
             this.button4.FlatStyle = FlatStyle.Popup;
-            this.button4.Font = new Font("Tahoma", 12f, FontStyle.Bold, GraphicsUnit.Point, (byte) 162);
+            this.button4.Font = new Font("Tahoma", 12f, FontStyle.Bold, GraphicsUnit.Point, 162);
             this.button4.ForeColor = Color.White;
-            this.button4.Image = (Image) Properties.Resources.config2;
+            this.button4.Image = Properties.Resources.config2;
             this.button4.Location = new Point(26, 123);
             this.button4.Name = "button4";
             this.button4.Size = new Size(227, 85);
@@ -263,16 +263,16 @@ namespace quaretia
             this.button4.UseVisualStyleBackColor = false;
             this.button4.Click += new EventHandler(this.akSAYFASI_Click);
             this.button3.BackColor = Color.Black;
-            this.button3.BackgroundImage = (Image) Properties.Resources.button5;
+            this.button3.BackgroundImage = Properties.Resources.button5;
             this.button3.BackgroundImageLayout = ImageLayout.Center;
             this.button3.Cursor = Cursors.Hand;
             this.button3.FlatAppearance.BorderSize = 0;
             this.button3.FlatAppearance.MouseDownBackColor = Color.Transparent;
             this.button3.FlatAppearance.MouseOverBackColor = Color.Transparent;
             this.button3.FlatStyle = FlatStyle.Popup;
-            this.button3.Font = new Font("Tahoma", 12f, FontStyle.Bold, GraphicsUnit.Point, (byte) 162);
+            this.button3.Font = new Font("Tahoma", 12f, FontStyle.Bold, GraphicsUnit.Point, 162);
             this.button3.ForeColor = Color.White;
-            this.button3.Image = (Image) Properties.Resources.lang;
+            this.button3.Image = Properties.Resources.lang;
             this.button3.Location = new Point(26, 305);
             this.button3.Name = "button3";
             this.button3.Size = new Size(227, 85);
@@ -282,16 +282,16 @@ namespace quaretia
             this.button3.UseVisualStyleBackColor = false;
             this.button3.Click += new EventHandler(this.button2_Click);
             this.button5.BackColor = Color.Black;
-            this.button5.BackgroundImage = (Image) Properties.Resources.button5;
+            this.button5.BackgroundImage = Properties.Resources.button5;
             this.button5.BackgroundImageLayout = ImageLayout.Center;
             this.button5.Cursor = Cursors.Hand;
             this.button5.FlatAppearance.BorderSize = 0;
             this.button5.FlatAppearance.MouseDownBackColor = Color.Transparent;
             this.button5.FlatAppearance.MouseOverBackColor = Color.Transparent;
             this.button5.FlatStyle = FlatStyle.Popup;
-            this.button5.Font = new Font("Tahoma", 12f, FontStyle.Bold, GraphicsUnit.Point, (byte) 162);
+            this.button5.Font = new Font("Tahoma", 12f, FontStyle.Bold, GraphicsUnit.Point, 162);
             this.button5.ForeColor = Color.White;
-            this.button5.Image = (Image) Properties.Resources.error;
+            this.button5.Image = Properties.Resources.error;
             this.button5.Location = new Point(26, 396);
             this.button5.Name = "button5";
             this.button5.Size = new Size(227, 85);
@@ -301,15 +301,15 @@ namespace quaretia
             this.button5.UseVisualStyleBackColor = false;
             this.button5.Click += new EventHandler(this.hgSAYFASI_Click);
             this.button6.BackColor = Color.Black;
-            this.button6.BackgroundImage = (Image) Properties.Resources.button5;
+            this.button6.BackgroundImage = Properties.Resources.button5;
             this.button6.BackgroundImageLayout = ImageLayout.Center;
             this.button6.Cursor = Cursors.Hand;
             this.button6.FlatAppearance.MouseDownBackColor = Color.Transparent;
             this.button6.FlatAppearance.MouseOverBackColor = Color.Transparent;
             this.button6.FlatStyle = FlatStyle.Popup;
-            this.button6.Font = new Font("Tahoma", 12f, FontStyle.Bold, GraphicsUnit.Point, (byte) 162);
+            this.button6.Font = new Font("Tahoma", 12f, FontStyle.Bold, GraphicsUnit.Point, 162);
             this.button6.ForeColor = Color.White;
-            this.button6.Image = (Image) Properties.Resources.table1;
+            this.button6.Image = Properties.Resources.table1;
             this.button6.Location = new Point(26, 214);
             this.button6.Name = "button6";
             this.button6.Size = new Size(227, 85);
@@ -350,7 +350,7 @@ namespace quaretia
             this.button2.UseVisualStyleBackColor = true;
             this.button2.Visible = false;
             this.button2.Click += new EventHandler(this.button2_Click_1);
-            this.textBox1.Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, (byte) 162);
+            this.textBox1.Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 162);
             this.textBox1.Location = new Point(41, 33);
             this.textBox1.Name = "textBox1";
             this.textBox1.Size = new Size(347, 23);
@@ -359,7 +359,7 @@ namespace quaretia
             this.textBox1.Visible = false;
             this.edtLoaderResult.BackColor = SystemColors.ScrollBar;
             this.edtLoaderResult.BorderStyle = BorderStyle.FixedSingle;
-            this.edtLoaderResult.Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, (byte) 162);
+            this.edtLoaderResult.Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 162);
             this.edtLoaderResult.Location = new Point(6, 319);
             this.edtLoaderResult.Multiline = true;
             this.edtLoaderResult.Name = "edtLoaderResult";
@@ -367,9 +367,9 @@ namespace quaretia
             this.edtLoaderResult.Size = new Size(993, 265);
             this.edtLoaderResult.TabIndex = 73;
             this.pnlProgLoader.BackColor = Color.DimGray;
-            this.pnlProgLoader.Controls.Add((Control) this.pbProgLoader);
-            this.pnlProgLoader.Controls.Add((Control) this.textBox1);
-            this.pnlProgLoader.Controls.Add((Control) this.edtLoaderResult);
+            this.pnlProgLoader.Controls.Add(this.pbProgLoader);
+            this.pnlProgLoader.Controls.Add(this.textBox1);
+            this.pnlProgLoader.Controls.Add(this.edtLoaderResult);
             this.pnlProgLoader.Location = new Point(964, 528);
             this.pnlProgLoader.Name = "pnlProgLoader";
             this.pnlProgLoader.Size = new Size(1008, 590);
@@ -381,7 +381,7 @@ namespace quaretia
             this.pbProgLoader.TabIndex = 0;
             this.pbProgLoader.Value = 2;
             this.label2.BackColor = Color.Transparent;
-            this.label2.Font = new Font("Arial", 18f, FontStyle.Regular, GraphicsUnit.Point, (byte) 162);
+            this.label2.Font = new Font("Arial", 18f, FontStyle.Regular, GraphicsUnit.Point, 162);
             this.label2.ForeColor = Color.Red;
             this.label2.ImageAlign = ContentAlignment.TopRight;
             this.label2.Location = new Point(422, 501);
@@ -392,16 +392,16 @@ namespace quaretia
             this.label2.TextAlign = ContentAlignment.MiddleCenter;
             this.label3.AutoSize = true;
             this.label3.BackColor = Color.Transparent;
-            this.label3.Font = new Font("Arial", 36f, FontStyle.Regular, GraphicsUnit.Point, (byte) 162);
+            this.label3.Font = new Font("Arial", 36f, FontStyle.Regular, GraphicsUnit.Point, 162);
             this.label3.ForeColor = Color.White;
             this.label3.Location = new Point(479, 532);
             this.label3.Name = "label3";
             this.label3.Size = new Size(91, 55);
             this.label3.TabIndex = 80;
-            this.label3.Tag = (object) "165";
+            this.label3.Tag = "165";
             this.label3.Text = "0,0";
             this.label19.BackColor = Color.Transparent;
-            this.label19.Font = new Font("Arial", 18f, FontStyle.Regular, GraphicsUnit.Point, (byte) 162);
+            this.label19.Font = new Font("Arial", 18f, FontStyle.Regular, GraphicsUnit.Point, 162);
             this.label19.ForeColor = Color.Red;
             this.label19.ImageAlign = ContentAlignment.TopRight;
             this.label19.Location = new Point(791, 501);
@@ -412,15 +412,15 @@ namespace quaretia
             this.label19.TextAlign = ContentAlignment.MiddleCenter;
             this.akuLEBEL.AutoSize = true;
             this.akuLEBEL.BackColor = Color.Transparent;
-            this.akuLEBEL.Font = new Font("Arial", 36f, FontStyle.Regular, GraphicsUnit.Point, (byte) 162);
+            this.akuLEBEL.Font = new Font("Arial", 36f, FontStyle.Regular, GraphicsUnit.Point, 162);
             this.akuLEBEL.ForeColor = Color.White;
             this.akuLEBEL.Location = new Point(799, 529);
             this.akuLEBEL.Name = "akuLEBEL";
             this.akuLEBEL.Size = new Size(118, 55);
             this.akuLEBEL.TabIndex = 77;
-            this.akuLEBEL.Tag = (object) "102";
+            this.akuLEBEL.Tag = "102";
             this.akuLEBEL.Text = "0,00";
-            this.label21.Font = new Font("Arial", 18f, FontStyle.Regular, GraphicsUnit.Point, (byte) 162);
+            this.label21.Font = new Font("Arial", 18f, FontStyle.Regular, GraphicsUnit.Point, 162);
             this.label21.ForeColor = Color.Red;
             this.label21.ImageAlign = ContentAlignment.TopRight;
             this.label21.Location = new Point(62, 501);
@@ -430,42 +430,42 @@ namespace quaretia
             this.label21.Text = "KONTAK";
             this.label21.TextAlign = ContentAlignment.MiddleCenter;
             this.kontakLEBEL.AutoSize = true;
-            this.kontakLEBEL.Font = new Font("Arial", 36f, FontStyle.Regular, GraphicsUnit.Point, (byte) 162);
+            this.kontakLEBEL.Font = new Font("Arial", 36f, FontStyle.Regular, GraphicsUnit.Point, 162);
             this.kontakLEBEL.ForeColor = Color.White;
             this.kontakLEBEL.Location = new Point(73, 532);
             this.kontakLEBEL.Name = "kontakLEBEL";
             this.kontakLEBEL.Size = new Size(118, 55);
             this.kontakLEBEL.TabIndex = 78;
-            this.kontakLEBEL.Tag = (object) "104";
+            this.kontakLEBEL.Tag = "104";
             this.kontakLEBEL.Text = "0,00";
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.Black;
-            this.BackgroundImage = (Image) Properties.Resources.nil11;
+            this.BackgroundImage = Properties.Resources.nil11;
             this.BackgroundImageLayout = ImageLayout.Zoom;
             this.ClientSize = new Size(1008, 612);
-            this.Controls.Add((Control) this.pnlProgLoader);
-            this.Controls.Add((Control) this.label2);
-            this.Controls.Add((Control) this.label3);
-            this.Controls.Add((Control) this.label19);
-            this.Controls.Add((Control) this.akuLEBEL);
-            this.Controls.Add((Control) this.label21);
-            this.Controls.Add((Control) this.kontakLEBEL);
-            this.Controls.Add((Control) this.button2);
-            this.Controls.Add((Control) this.edtSendTime);
-            this.Controls.Add((Control) this.edtBaudRate);
-            this.Controls.Add((Control) this.button6);
-            this.Controls.Add((Control) this.button5);
-            this.Controls.Add((Control) this.button3);
-            this.Controls.Add((Control) this.button4);
-            this.Controls.Add((Control) this.sttInfo);
-            this.Controls.Add((Control) this.btnTest);
-            this.Controls.Add((Control) this.linkLabel1);
-            this.Controls.Add((Control) this.btnBaglan);
-            this.Controls.Add((Control) this.scSAYFASI);
-            this.Controls.Add((Control) this.gySAYFASI);
-            this.Controls.Add((Control) this.okSAYFASI);
-            this.Controls.Add((Control) this.vgSAYFASI);
+            this.Controls.Add(this.pnlProgLoader);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.label3);
+            this.Controls.Add(this.label19);
+            this.Controls.Add(this.akuLEBEL);
+            this.Controls.Add(this.label21);
+            this.Controls.Add(this.kontakLEBEL);
+            this.Controls.Add(this.button2);
+            this.Controls.Add(this.edtSendTime);
+            this.Controls.Add(this.edtBaudRate);
+            this.Controls.Add(this.button6);
+            this.Controls.Add(this.button5);
+            this.Controls.Add(this.button3);
+            this.Controls.Add(this.button4);
+            this.Controls.Add(this.sttInfo);
+            this.Controls.Add(this.btnTest);
+            this.Controls.Add(this.linkLabel1);
+            this.Controls.Add(this.btnBaglan);
+            this.Controls.Add(this.scSAYFASI);
+            this.Controls.Add(this.gySAYFASI);
+            this.Controls.Add(this.okSAYFASI);
+            this.Controls.Add(this.vgSAYFASI);
             this.DoubleBuffered = true;
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
             this.KeyPreview = true;
@@ -493,11 +493,11 @@ namespace quaretia
                 anasayfa.FForm = new anasayfa();
                 // ShowDialog is modal, so this call returns only after the menu closes. The single
                 // instance is reused on later calls.
-                int num = (int) anasayfa.FForm.ShowDialog();
+                anasayfa.FForm.ShowDialog();
             }
             else
             {
-                int num = (int) anasayfa.FForm.ShowDialog();
+                anasayfa.FForm.ShowDialog();
                 // Reached only after the dialog has closed again.
                 anasayfa.FForm.BringToFront();
             }
@@ -528,7 +528,7 @@ namespace quaretia
 
         private void anasayfa_Load(object sender, EventArgs e)
         {
-            var.ReadFormControls((Control) this, this.Name, Application.StartupPath + @var.LangDr + @var.LangFileName);
+            var.ReadFormControls(this, this.Name, Application.StartupPath + var.LangDr + var.LangFileName);
             SQLiteConnection sqLiteConnection = new SQLiteConnection("Data Source=" + var.DBName);
             SQLiteCommand sqLiteCommand = new SQLiteCommand("SELECT mrk_ad FROM marka WHERE mrk_id=@mrk_id", sqLiteConnection);
             sqLiteCommand.Parameters.AddWithValue("@mrk_id", var.Configs[1].ToString());
@@ -545,8 +545,8 @@ namespace quaretia
             sqLiteConnection.Close();
             this.btnBaglan.Visible = !Giris.FForm.IsComOK;
             // NumericUpDown throws if the value is outside 0..10000000.
-            this.edtBaudRate.Value = (Decimal) Giris.FForm.GetBaudRate();
-            this.edtSendTime.Value = (Decimal) Giris.FForm.GetSendTime();
+            this.edtBaudRate.Value = Giris.FForm.GetBaudRate();
+            this.edtSendTime.Value = Giris.FForm.GetSendTime();
         }
 
         private void button9_Click(object sender, EventArgs e)
@@ -583,7 +583,7 @@ namespace quaretia
             // no-fault message.
             for (int index = 0; index < 80; ++index)
             {
-                if (var.Errors[index] == (byte) 1)
+                if (var.Errors[index] == 1)
                 {
                     flag = true;
                     break;
@@ -609,7 +609,7 @@ namespace quaretia
                 this.lblSttInfo2.Text = var.Messages[14];
                 this.lblSttInfo2.BackColor = Color.LightGreen;
             }
-            if (!(var.ActiveForm != (Form) null))
+            if (var.ActiveForm == null)
                 return;
             // Mirrors the status onto whichever form is active. It requires that form to have a
             // StatusStrip named "sttInfo" with at least two items. Forms without one are skipped.
@@ -725,7 +725,7 @@ namespace quaretia
 
         private void anasayfa_KeyPress(object sender, KeyPressEventArgs e)
         {
-            this.LastKeys = this.LastKeys + (object) e.KeyChar;
+            this.LastKeys = this.LastKeys + e.KeyChar;
             // Drops the oldest character so the buffer never grows beyond ten characters.
             if (this.LastKeys.Length > 10)
                 this.LastKeys = this.LastKeys.Remove(0, 1);

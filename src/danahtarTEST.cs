@@ -105,15 +105,15 @@ namespace quaretia
 			// Sends "K29:4;" when the form opens. Both the exit button and FormClosing send
 			// "K29:0;".
 			Giris.FForm.WriteCom("K" + 29.ToString() + ":4;");
-			@var.ComboDoldur(ref cbxDepoSeviye, @var.SQL_DEPO_SENSOR, 6);
+			var.ComboDoldur(ref cbxDepoSeviye, var.SQL_DEPO_SENSOR, 6);
 			cbxDepoSeviye.SelectedIndexChanged += this.ComboDeposeviye_Change;
 
 			// The scroll bar's Maximum is 255, so Info[11] must stay between 0 and 4 here. For
 			// example, 4 gives 240, but 5 gives 300, and the setter throws
 			// ArgumentOutOfRangeException.
-			sbDepoSeviye.Value = (int)@var.Info[11] * 60;
-			@var.ReadFormConfigs(this);
-			@var.ReadFormControls(this, Name, Application.StartupPath + @var.LangDr + @var.LangFileName);
+			sbDepoSeviye.Value = (int)var.Info[11] * 60;
+			var.ReadFormConfigs(this);
+			var.ReadFormControls(this, Name, Application.StartupPath + var.LangDr + var.LangFileName);
 
 			// Runs the scroll handler once so the label and the four edit boxes match the starting
 			// slider position. The handler never reads its arguments, so null is accepted.
@@ -143,7 +143,7 @@ namespace quaretia
 		/// </summary>
 		private void tmrLed_Tick(object sender, EventArgs e)
 		{
-			int num = (int)@var.Info[11];
+			int num = (int)var.Info[11];
 			for (int i = 0; i <= 4; i++)
             {
 				// Looking up "led" + i by name requires led0..led4 to be direct children of the
@@ -206,7 +206,7 @@ namespace quaretia
 
 		private void btnLedTest_Click(object sender, EventArgs e)
         {
-			@var.KomutYaz_Button(sender, e);
+			var.KomutYaz_Button(sender, e);
         }
 
 		private void danahtarTEST_FormClosing(object sender, FormClosingEventArgs e)
@@ -264,11 +264,11 @@ namespace quaretia
 		{
 			if(FForm == null) FForm = new danahtarTEST();
 
-			@var.ActiveForm = FForm;
+			var.ActiveForm = FForm;
 			FForm.ShowDialog();
 			FForm.Dispose();
 			FForm = null;
-			@var.ActiveForm = null;
+			var.ActiveForm = null;
 			return FForm;
 		}
     }

@@ -465,7 +465,6 @@ namespace quaretia
                 if (aContainer.Controls[i].Tag != null && aContainer.Controls[i].Tag.ToString().Trim() != "")
                 {
                     int _TagNo = int.Parse(aContainer.Controls[i].Tag.ToString());
-                    Control _c = aContainer.Controls[i];
                     // Only tags 1 to 99 are config slots. 0 is excluded here, and 100 and above
                     // belong to info and command controls. A non-numeric Tag makes int.Parse
                     // throw, with no catch around it.
@@ -522,9 +521,9 @@ namespace quaretia
                         dg.Columns[aVarId - 1].HeaderCell.Value = aValue.ToString();
                     else
                         if (aVarId % 13 == 0)
-                            dg.Rows[(int)Math.Floor(aVarId / (float)13) - 1].HeaderCell.Value = (aValue / 1000f).ToString("0.0");
+                            dg.Rows[aVarId / 13 - 1].HeaderCell.Value = (aValue / 1000f).ToString("0.0");
                         else
-                            dg[(aVarId % 13) - 1, (int)Math.Floor(aVarId / (float)13) - 1].Value = aValue.ToString();
+                            dg[(aVarId % 13) - 1, aVarId / 13 - 1].Value = aValue.ToString();
 
                     return;
                 default:
@@ -934,7 +933,7 @@ namespace quaretia
 
             }
             // The local copy is updated before the serial write so the two stay in step.
-            Configs[int.Parse(((HScrollBar)sender).Tag.ToString())] = int.Parse(((HScrollBar)sender).Value.ToString());
+            Configs[int.Parse(((HScrollBar)sender).Tag.ToString())] = ((HScrollBar)sender).Value;
             Giris.FForm.WriteCom("C" + ((HScrollBar)sender).Tag + ":" + ((HScrollBar)sender).Value + ";");
         }
         public static void ConfigYaz_NumericUpDown(Object sender, EventArgs e)
