@@ -60,13 +60,13 @@ namespace quaretia
         #region BUTTON CLICK EVENTS
         private void btnMapReset_Click(object sender, EventArgs e)
         {
-            if (MessageBox.Show(var.Messages[11], "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.No) return;
+            if (MessageBox.Show(var.Messages[var.MSG_YUKLEME_ONAY], "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.No) return;
 
             TConfigFile ConfigFile = new TConfigFile(Application.StartupPath + var.ConfigsDr + var.DefaultMapFile);
             if (ConfigFile != null)
             {
                 IniFile iniFile = new IniFile(ConfigFile.FilePath);
-                for (int i = 0; i < 169; i++)
+                for (int i = 0; i < var.MAP_COUNT; i++)
                 {
                     // Cell index i runs 0..168 row-major over the 13x13 map: row = i / 13, column
                     // = i % 13. Example: i = 27 gives row 2, column 1. A missing or non-numeric

@@ -531,7 +531,7 @@ namespace quaretia
             var.ReadFormControls(this, this.Name, Application.StartupPath + var.LangDr + var.LangFileName);
             SQLiteConnection sqLiteConnection = new SQLiteConnection("Data Source=" + var.DBName);
             SQLiteCommand sqLiteCommand = new SQLiteCommand("SELECT mrk_ad FROM marka WHERE mrk_id=@mrk_id", sqLiteConnection);
-            sqLiteCommand.Parameters.AddWithValue("@mrk_id", var.Configs[1].ToString());
+            sqLiteCommand.Parameters.AddWithValue("@mrk_id", var.Configs[var.CFG_ARAC_LPG_MODEL].ToString());
             sqLiteConnection.Open();
             SQLiteDataReader sqLiteDataReader = sqLiteCommand.ExecuteReader();
             // If several rows match, the last one sets the title. With no match the default title
@@ -581,7 +581,7 @@ namespace quaretia
             Giris.FForm.CmdList.Clear();
             // Any of the first 80 entries equal to 1 counts as an active fault. All zero shows the
             // no-fault message.
-            for (int index = 0; index < 80; ++index)
+            for (int index = 0; index < var.ERR_COUNT; ++index)
             {
                 if (var.Errors[index] == 1)
                 {
@@ -591,22 +591,22 @@ namespace quaretia
             }
             if (Giris.FForm.IsComOK)
             {
-                this.lblSttInfo.Text = var.Messages[6];
+                this.lblSttInfo.Text = var.Messages[var.MSG_ECU_BAGLANDI];
                 this.lblSttInfo.BackColor = Color.LightGreen;
             }
             else
             {
-                this.lblSttInfo.Text = var.Messages[5];
+                this.lblSttInfo.Text = var.Messages[var.MSG_ECU_BAGLANAMADI];
                 this.lblSttInfo.BackColor = Color.Red;
             }
             if (flag)
             {
-                this.lblSttInfo2.Text = var.Messages[13];
+                this.lblSttInfo2.Text = var.Messages[var.MSG_SISTEM_HATA_VAR];
                 this.lblSttInfo2.BackColor = Color.Red;
             }
             else
             {
-                this.lblSttInfo2.Text = var.Messages[14];
+                this.lblSttInfo2.Text = var.Messages[var.MSG_SISTEM_HATA_YOK];
                 this.lblSttInfo2.BackColor = Color.LightGreen;
             }
             if (var.ActiveForm == null)
@@ -618,12 +618,12 @@ namespace quaretia
                 return;
             if (Giris.FForm.IsComOK)
             {
-                control.Items[0].Text = var.Messages[6];
+                control.Items[0].Text = var.Messages[var.MSG_ECU_BAGLANDI];
                 control.Items[0].BackColor = Color.LightGreen;
             }
             else
             {
-                control.Items[0].Text = var.Messages[5];
+                control.Items[0].Text = var.Messages[var.MSG_ECU_BAGLANAMADI];
                 control.Items[0].BackColor = Color.Red;
             }
             // Removing the handler before adding it keeps exactly one subscription, even though
@@ -632,12 +632,12 @@ namespace quaretia
             control.Items[1].Click += new EventHandler(this.Hata_Click);
             if (flag)
             {
-                control.Items[1].Text = var.Messages[13];
+                control.Items[1].Text = var.Messages[var.MSG_SISTEM_HATA_VAR];
                 control.Items[1].BackColor = Color.Red;
             }
             else
             {
-                control.Items[1].Text = var.Messages[14];
+                control.Items[1].Text = var.Messages[var.MSG_SISTEM_HATA_YOK];
                 control.Items[1].BackColor = Color.LightGreen;
             }
         }
@@ -710,7 +710,7 @@ namespace quaretia
             // The file name is stored before the command is sent, so it is already set when the
             // command goes out.
             Giris.FForm.LoadFileName = this.ofdConfig.FileName;
-            Giris.FForm.WriteCom("K28:1;");
+            Giris.FForm.WriteCom("K" + var.CMD_LOAD_NEW_PROGRAM + ":1;");
         }
 
         private void button2_Click_1(object sender, EventArgs e)

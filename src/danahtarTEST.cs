@@ -104,14 +104,14 @@ namespace quaretia
         {
 			// Sends "K29:4;" when the form opens. Both the exit button and FormClosing send
 			// "K29:0;".
-			Giris.FForm.WriteCom("K" + 29.ToString() + ":4;");
+			Giris.FForm.WriteCom("K" + var.CMD_TEST_CODE + ":4;");
 			var.ComboDoldur(ref cbxDepoSeviye, var.SQL_DEPO_SENSOR, 6);
 			cbxDepoSeviye.SelectedIndexChanged += this.ComboDeposeviye_Change;
 
-			// The scroll bar's Maximum is 255, so Info[11] must stay between 0 and 4 here. For
-			// example, 4 gives 240, but 5 gives 300, and the setter throws
+			// The scroll bar's Maximum is 255, so Info[INF_DEPO_SEVIYE] must stay between 0 and 4
+			// here. For example, 4 gives 240, but 5 gives 300, and the setter throws
 			// ArgumentOutOfRangeException.
-			sbDepoSeviye.Value = (int)var.Info[11] * 60;
+			sbDepoSeviye.Value = (int)var.Info[var.INF_DEPO_SEVIYE] * 60;
 			var.ReadFormConfigs(this);
 			var.ReadFormControls(this, Name, Application.StartupPath + var.LangDr + var.LangFileName);
 
@@ -138,12 +138,12 @@ namespace quaretia
 		}
 
 		/// <summary>
-		/// Lamps led0 through Info[11] take their designer ForeColor, and the rest are dimmed. For
-		/// example, 2 lights led0, led1 and led2. A negative value dims all five.
+		/// Lamps led0 through Info[INF_DEPO_SEVIYE] take their designer ForeColor, and the rest
+		/// are dimmed. For example, 2 lights led0, led1 and led2. A negative value dims all five.
 		/// </summary>
 		private void tmrLed_Tick(object sender, EventArgs e)
 		{
-			int num = (int)var.Info[11];
+			int num = (int)var.Info[var.INF_DEPO_SEVIYE];
 			for (int i = 0; i <= 4; i++)
             {
 				// Looking up "led" + i by name requires led0..led4 to be direct children of the
@@ -211,7 +211,7 @@ namespace quaretia
 
 		private void danahtarTEST_FormClosing(object sender, FormClosingEventArgs e)
 		{
-			Giris.FForm.WriteCom("K" + 29.ToString() + ":0;");
+			Giris.FForm.WriteCom("K" + var.CMD_TEST_CODE + ":0;");
 		}
 
 		private void yardımButton2_Click(object sender, EventArgs e)
@@ -242,7 +242,7 @@ namespace quaretia
 		private void button3_Click(object sender, EventArgs e)
 		{
 			// Sends "K29:0;" before disposing the form.
-			Giris.FForm.WriteCom("K" + 29.ToString() + ":0;");
+			Giris.FForm.WriteCom("K" + var.CMD_TEST_CODE + ":0;");
 			base.Dispose();
 		}
 

@@ -24,9 +24,9 @@ namespace quaretia
             if (FForm == null) FForm = new soketSAYFASI();
             var.ActiveForm = FForm;
 
-            // The diagram path is built from the selected device and the language file name, so
-            // each language needs its own picture, e.g. socket_<device>_<lang>.jpg.
-            string soketYolu = var.ImageFileDr + "socket_" + var.Configs[1] + "_" + var.LangFileName + ".jpg";
+            // The diagram path is built from the selected brand and the language file name, so
+            // each language needs its own picture, e.g. socket_<brand>_<lang>.jpg.
+            string soketYolu = var.ImageFileDr + "socket_" + var.Configs[var.CFG_ARAC_LPG_MODEL] + "_" + var.LangFileName + ".jpg";
             FForm.imgSocket.BackgroundImageLayout = ImageLayout.Zoom;
 
             // With no matching file, the background is cleared rather than kept.

@@ -73,7 +73,7 @@ namespace quaretia
         public static int[] Configs;
         public static float[] Info;
         public static int[] Errors;
-        public static ushort[] ErrorsInt = new ushort[10];
+        public static ushort[] ErrorsInt = new ushort[ERR_INT_COUNT];
 
         public const int INF_NULL = 0;
         public const int INF_RPM = 1;
