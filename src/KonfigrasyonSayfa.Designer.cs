@@ -149,7 +149,7 @@ namespace quaretia
             button7.Size = new Size(86, 39);
             button7.TabIndex = 2;
             button7.Text = "Çıkış";
-            button7.Click += new System.EventHandler(button7_Click_1);
+            button7.Click += new System.EventHandler(button7_Click);
             // 
             // tabControl1
             // 

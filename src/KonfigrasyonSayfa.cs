@@ -178,7 +178,7 @@ namespace quaretia
         }
         #endregion
 
-        private void button7_Click_1(object sender, EventArgs e)
+        private void button7_Click(object sender, EventArgs e)
         {
             this.Dispose();
         }

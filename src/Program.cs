@@ -80,10 +80,9 @@ namespace quaretia
             AttachConsole(ATTACH_PARENT_PROCESS);
 
             // GetFileInformationByHandle succeeds for a redirected file or pipe but fails for a
-            // console handle, so a failure here means output now points at a console; the variable
-            // name reads inverted against that.
-            bool hadConsole = !GetFileInformationByHandle(GetStdHandle(STD_OUTPUT_HANDLE), out _);
-            if (!hadConsole)
+            // console handle, so a failure here means output now points at a console.
+            bool isConsole = !GetFileInformationByHandle(GetStdHandle(STD_OUTPUT_HANDLE), out _);
+            if (!isConsole)
             {
                 // Output was redirected to a file or pipe, so restore the duplicate taken before
                 // attaching to keep writing to that target.
@@ -94,8 +93,8 @@ namespace quaretia
                 SetStdHandle(STD_OUTPUT_HANDLE, outHandle);
             }
 
-            hadConsole = !GetFileInformationByHandle(GetStdHandle(STD_ERROR_HANDLE), out _);
-            if (!hadConsole)
+            isConsole = !GetFileInformationByHandle(GetStdHandle(STD_ERROR_HANDLE), out _);
+            if (!isConsole)
             {
                 SetStdHandle(STD_ERROR_HANDLE, errBackup);
             }

@@ -186,7 +186,7 @@ namespace quaretia
             this.btnBaglan.TabIndex = 59;
             this.btnBaglan.Text = "BAĞLANTI YOK ! TEKRAR BAĞLANMAYI DENEYİNİZ";
             this.btnBaglan.UseVisualStyleBackColor = false;
-            this.btnBaglan.Click += new EventHandler(this.button9_Click);
+            this.btnBaglan.Click += new EventHandler(this.btnBaglan_Click);
             this.tmrComControl.Enabled = true;
             this.tmrComControl.Interval = 1000;
             this.tmrComControl.Tick += new EventHandler(this.tmrComControl_Tick);
@@ -218,7 +218,7 @@ namespace quaretia
             this.btnTest.Text = "TEST";
             this.btnTest.UseVisualStyleBackColor = false;
             this.btnTest.Visible = false;
-            this.btnTest.Click += new EventHandler(this.button1_Click);
+            this.btnTest.Click += new EventHandler(this.btnTest_Click);
             this.sfdConfig.DefaultExt = "ini";
             this.ofdConfig.DefaultExt = "hex";
             this.ofdConfig.FileName = "openFileDialog1";
@@ -280,7 +280,7 @@ namespace quaretia
             this.button3.Text = "   DİL SEÇENEĞİ";
             this.button3.TextImageRelation = TextImageRelation.ImageBeforeText;
             this.button3.UseVisualStyleBackColor = false;
-            this.button3.Click += new EventHandler(this.button2_Click);
+            this.button3.Click += new EventHandler(this.dsSAYFASI_Click);
             this.button5.BackColor = Color.Black;
             this.button5.BackgroundImage = Properties.Resources.button5;
             this.button5.BackgroundImageLayout = ImageLayout.Center;
@@ -349,7 +349,7 @@ namespace quaretia
             this.button2.Text = "button2";
             this.button2.UseVisualStyleBackColor = true;
             this.button2.Visible = false;
-            this.button2.Click += new EventHandler(this.button2_Click_1);
+            this.button2.Click += new EventHandler(this.button2_Click);
             this.textBox1.Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 162);
             this.textBox1.Location = new Point(41, 33);
             this.textBox1.Name = "textBox1";
@@ -549,7 +549,7 @@ namespace quaretia
             this.edtSendTime.Value = Giris.FForm.GetSendTime();
         }
 
-        private void button9_Click(object sender, EventArgs e)
+        private void btnBaglan_Click(object sender, EventArgs e)
         {
             // Does not re-show this form; reconnecting is left to TekranBaglan.
             this.Hide();
@@ -563,7 +563,7 @@ namespace quaretia
         private void tmrComControl_Tick(object sender, EventArgs e)
         {
             this.btnBaglan.Visible = !Giris.FForm.IsComOK;
-            bool flag = false;
+            bool hataVar = false;
             var.LoadErrors();
             // Clears the log only when the loader turns active while its panel is still hidden.
             // This check must run before Visible is updated, or the transition is never seen, and
@@ -585,7 +585,7 @@ namespace quaretia
             {
                 if (var.Errors[index] == 1)
                 {
-                    flag = true;
+                    hataVar = true;
                     break;
                 }
             }
@@ -599,7 +599,7 @@ namespace quaretia
                 this.lblSttInfo.Text = var.Messages[var.MSG_ECU_BAGLANAMADI];
                 this.lblSttInfo.BackColor = Color.Red;
             }
-            if (flag)
+            if (hataVar)
             {
                 this.lblSttInfo2.Text = var.Messages[var.MSG_SISTEM_HATA_VAR];
                 this.lblSttInfo2.BackColor = Color.Red;
@@ -613,32 +613,32 @@ namespace quaretia
                 return;
             // Mirrors the status onto whichever form is active. It requires that form to have a
             // StatusStrip named "sttInfo" with at least two items. Forms without one are skipped.
-            StatusStrip control = (StatusStrip) var.ActiveForm.Controls["sttInfo"];
-            if (control == null)
+            StatusStrip activeSttInfo = (StatusStrip) var.ActiveForm.Controls["sttInfo"];
+            if (activeSttInfo == null)
                 return;
             if (Giris.FForm.IsComOK)
             {
-                control.Items[0].Text = var.Messages[var.MSG_ECU_BAGLANDI];
-                control.Items[0].BackColor = Color.LightGreen;
+                activeSttInfo.Items[0].Text = var.Messages[var.MSG_ECU_BAGLANDI];
+                activeSttInfo.Items[0].BackColor = Color.LightGreen;
             }
             else
             {
-                control.Items[0].Text = var.Messages[var.MSG_ECU_BAGLANAMADI];
-                control.Items[0].BackColor = Color.Red;
+                activeSttInfo.Items[0].Text = var.Messages[var.MSG_ECU_BAGLANAMADI];
+                activeSttInfo.Items[0].BackColor = Color.Red;
             }
             // Removing the handler before adding it keeps exactly one subscription, even though
             // this runs every tick on the same status item.
-            control.Items[1].Click -= new EventHandler(this.Hata_Click);
-            control.Items[1].Click += new EventHandler(this.Hata_Click);
-            if (flag)
+            activeSttInfo.Items[1].Click -= new EventHandler(this.Hata_Click);
+            activeSttInfo.Items[1].Click += new EventHandler(this.Hata_Click);
+            if (hataVar)
             {
-                control.Items[1].Text = var.Messages[var.MSG_SISTEM_HATA_VAR];
-                control.Items[1].BackColor = Color.Red;
+                activeSttInfo.Items[1].Text = var.Messages[var.MSG_SISTEM_HATA_VAR];
+                activeSttInfo.Items[1].BackColor = Color.Red;
             }
             else
             {
-                control.Items[1].Text = var.Messages[var.MSG_SISTEM_HATA_YOK];
-                control.Items[1].BackColor = Color.LightGreen;
+                activeSttInfo.Items[1].Text = var.Messages[var.MSG_SISTEM_HATA_YOK];
+                activeSttInfo.Items[1].BackColor = Color.LightGreen;
             }
         }
 
@@ -670,14 +670,14 @@ namespace quaretia
             this.Show();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnTest_Click(object sender, EventArgs e)
         {
             this.Hide();
             testsecimSAYFASI.FormAc();
             this.Show();
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void dsSAYFASI_Click(object sender, EventArgs e)
         {
             Lang.FormAc();
         }
@@ -713,7 +713,7 @@ namespace quaretia
             Giris.FForm.WriteCom("K" + var.CMD_LOAD_NEW_PROGRAM + ":1;");
         }
 
-        private void button2_Click_1(object sender, EventArgs e)
+        private void button2_Click(object sender, EventArgs e)
         {
         }
 

@@ -415,7 +415,7 @@ namespace quaretia
 			this.sbDepoSeviye.Size = new System.Drawing.Size(600, 55);
 			this.sbDepoSeviye.TabIndex = 120;
 			this.sbDepoSeviye.Value = 100;
-			this.sbDepoSeviye.Scroll += new System.Windows.Forms.ScrollEventHandler(this.hScrollBar1_Scroll);
+			this.sbDepoSeviye.Scroll += new System.Windows.Forms.ScrollEventHandler(this.sbDepoSeviye_Scroll);
 			this.label3.AutoSize = true;
 			this.label3.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.label3.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75f, FontStyle.Regular, GraphicsUnit.Point, 162);

@@ -117,7 +117,7 @@ namespace quaretia
 
 			// Runs the scroll handler once so the label and the four edit boxes match the starting
 			// slider position. The handler never reads its arguments, so null is accepted.
-			this.hScrollBar1_Scroll(null, null);
+			this.sbDepoSeviye_Scroll(null, null);
         }
 
         private void ComboDeposeviye_Change(object sender, EventArgs e)
@@ -143,12 +143,12 @@ namespace quaretia
 		/// </summary>
 		private void tmrLed_Tick(object sender, EventArgs e)
 		{
-			int num = (int)var.Info[var.INF_DEPO_SEVIYE];
+			int seviye = (int)var.Info[var.INF_DEPO_SEVIYE];
 			for (int i = 0; i <= 4; i++)
             {
 				// Looking up "led" + i by name requires led0..led4 to be direct children of the
 				// form.
-				if (i <= num)
+				if (i <= seviye)
                 {
 					((Panel)Controls["led" + i.ToString()]).BackColor = ((Panel)Controls["led" + i.ToString()]).ForeColor;
 				}
@@ -159,7 +159,7 @@ namespace quaretia
 			}
         }
 
-        private void hScrollBar1_Scroll(object sender, ScrollEventArgs e)
+        private void sbDepoSeviye_Scroll(object sender, ScrollEventArgs e)
         {
 			lblDepoSeviye.Text = sbDepoSeviye.Value.ToString();
 			// The slider range 0..255 is split into five bands, and each higher band sets one more
