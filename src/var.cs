@@ -660,10 +660,12 @@ namespace quaretia
                     // the control's range is shown at the nearest limit, so the handler is still
                     // attached.
                     ((NumericUpDown)aObject).ValueChanged -= var.ConfigYaz_NumericUpDown;
+                    decimal _deger;
                     if (((NumericUpDown)aObject).AccessibleDescription != null && ((NumericUpDown)aObject).AccessibleDescription.Trim() != "")
-                        ((NumericUpDown)aObject).Value = Math.Min(Math.Max((decimal)(aValue * float.Parse(((NumericUpDown)aObject).AccessibleDescription)), ((NumericUpDown)aObject).Minimum), ((NumericUpDown)aObject).Maximum);
+                        _deger = (decimal)(aValue * float.Parse(((NumericUpDown)aObject).AccessibleDescription));
                     else
-                        ((NumericUpDown)aObject).Value = Math.Min(Math.Max((int)aValue, ((NumericUpDown)aObject).Minimum), ((NumericUpDown)aObject).Maximum);
+                        _deger = (int)aValue;
+                    ((NumericUpDown)aObject).Value = Math.Min(Math.Max(_deger, ((NumericUpDown)aObject).Minimum), ((NumericUpDown)aObject).Maximum);
 
                     ((NumericUpDown)aObject).ValueChanged += var.ConfigYaz_NumericUpDown;
                     return;
